@@ -47,8 +47,8 @@ namespace LorreLio.Properties {
         }
 
         [global::System.Configuration.DefaultSettingValueAttribute("")]
-        [global::System.Configuration.UserScopedSetting()]
-        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string FramesStoreFolder {
             get {
                 return ((string)(this["FramesStoreFolder"]));
